@@ -151,4 +151,17 @@ namespace CustomerExternalIdTool.LoyaltyEngine {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         AllowNoSubmitOption = 3,
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.FlagsAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DigitalReceiptOptions", Namespace="http://schema.bloyal.com/3.5")]
+    public enum DigitalReceiptOptions : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 1,
+    }
 }
