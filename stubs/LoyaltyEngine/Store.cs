@@ -18,5 +18,6 @@ public sealed class Store {
     public List<FrequentBuyerProgramBalance> FrequentBuyerPrograms { get; set; } = new();
     public Dictionary<int, List<string>> FrequentBuyerProducts { get; set; } = new();
 
-    public static Store Load(string path) => JsonSerializer.Deserialize<Store>(File.ReadAllText(path));
+    public static Store Load(string path) =>
+        JsonSerializer.Deserialize<Store>(File.ReadAllText(path), new JsonSerializerOptions { ReadCommentHandling = JsonCommentHandling.Skip });
 }
