@@ -38,7 +38,8 @@ public class JobTests : StandInTest {
     public void TransactionCustomer() {
         var token = Engine.CreateTransactionToken(Credential);
         Engine.SetTransactionCustomer(Credential, token, 2);
-        Assert.Equal(("Percy", "EXT-2"), (Engine.GetTransactionCustomer(Credential, token).FirstName, Engine.GetTransactionCustomer(Credential, token).ExternalId));
+        var onSale = Engine.GetTransactionCustomer(Credential, token);
+        Assert.Equal(("Percy", "EXT-2"), (onSale.FirstName, onSale.ExternalId));
         Engine.CalculateSalesTransaction(Credential, new CalcRequest { Transaction = Sale(0, "WEB-9") });
         Engine.SetTransactionCustomerByExternalId(Credential, "WEB-9", 3);
         Assert.Equal("Keats", Engine.GetTransactionCustomerByExternalId(Credential, "WEB-9").LastName);

@@ -25,14 +25,13 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
 
     static FaultException<BusinessFault> Business(string m) => new(new BusinessFault { Message = m }, m);
     static FaultException<NotFoundFault> NotFound(string m) => new(new NotFoundFault { Message = m }, m);
+    static FaultException<SecurityFault> Security(string m) => new(new SecurityFault { Message = m }, m);
 
     // Checks the credential against the store's, then makes the call under the one lock.
     T Run<T>(Credential credential, Func<T> call) {
         lock (gate) {
-            if (credential == null || credential.Domain != store.Domain || credential.ApiKey != store.ApiKey) {
-                const string m = "The credential's domain or API key is not valid.";
-                throw new FaultException<SecurityFault>(new SecurityFault { Message = m }, m);
-            }
+            if (credential == null || credential.Domain != store.Domain || credential.ApiKey != store.ApiKey)
+                throw Security("The credential's domain or API key is not valid.");
             return call();
         }
     }
@@ -115,9 +114,7 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
 
     public ClientUsage ValidateClientUsageId(string usageId) {
         lock (gate) {
-            if (usageId != null && usages.TryGetValue(usageId, out var usage)) return usage;
-            var m = $"The usage id {usageId} is not known.";
-            throw new FaultException<SecurityFault>(new SecurityFault { Message = m }, m);
+            return usageId != null && usages.TryGetValue(usageId, out var usage) ? usage : throw Security($"The usage id {usageId} is not known.");
         }
     }
 
