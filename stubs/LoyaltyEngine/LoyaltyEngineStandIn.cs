@@ -39,6 +39,7 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
     void Run(Credential credential, Action call) => Run(credential, () => { call(); return 0; });
 
     static string NewCode() => Guid.NewGuid().ToString("N");
+    static int NextId(IEnumerable<int> ids) => ids.DefaultIfEmpty().Max() + 1;
 
     string NewUsage(ClientUsage usage) {
         var id = Guid.NewGuid().ToString();
@@ -70,7 +71,7 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
     }
 
     int Commit(Entry entry) {
-        if (entry.Transaction.Id == 0) entry.Transaction.Id = entries.Max(e => e.Transaction.Id) + 1;
+        if (entry.Transaction.Id == 0) entry.Transaction.Id = NextId(entries.Select(e => e.Transaction.Id));
         return entry.Transaction.Id;
     }
 
@@ -188,7 +189,7 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
             var m = $"Another customer has the email address {customer.EmailAddress}.";
             throw new FaultException<DuplicateCustomerFault>(new DuplicateCustomerFault { Message = m }, m);
         }
-        if (customer.Id == 0) customer.Id = store.Customers.Select(c => c.Id).DefaultIfEmpty().Max() + 1;
+        if (customer.Id == 0) customer.Id = NextId(store.Customers.Select(c => c.Id));
         store.Customers.RemoveAll(c => c.Id == customer.Id);
         store.Customers.Add(customer);
         return customer.Id;
@@ -250,7 +251,7 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
     public int SaveSubscriberGroupMembership(Credential credential, SubscriberGroupMembership membership) => Run(credential, () => {
         if (!store.SubscriberGroups.Any(g => g.Id == membership.SubscriberGroupId)) throw Business($"No subscriber group has the id {membership.SubscriberGroupId}.");
         if (FindCustomer(membership.CustomerId) == null) throw Business($"No customer has the id {membership.CustomerId}.");
-        if (membership.Id == 0) membership.Id = memberships.Select(m => m.Id).DefaultIfEmpty().Max() + 1;
+        if (membership.Id == 0) membership.Id = NextId(memberships.Select(m => m.Id));
         memberships.RemoveAll(m => m.Id == membership.Id);
         memberships.Add(membership);
         return membership.Id;
@@ -268,7 +269,7 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
 
     public Visit SubmitVisit(Credential credential, VisitRequest visitRequest) => Run(credential, () => {
         if (!store.VisitTypes.Any(v => v.Id == visitRequest.VisitTypeId)) throw Business($"No visit type has the id {visitRequest.VisitTypeId}.");
-        var visit = new Visit { CustomerId = visitRequest.CustomerId, Id = visits.Count + 1, VisitTypeId = visitRequest.VisitTypeId };
+        var visit = new Visit { CustomerId = visitRequest.CustomerId, Id = NextId(visits.Select(v => v.Id)), VisitTypeId = visitRequest.VisitTypeId };
         visits.Add(visit);
         return visit;
     });
