@@ -31,6 +31,7 @@ public class JobTests : StandInTest {
         var stored = Engine.GetSalesTransaction(Credential, id);
         Assert.Equal(("POS-1", "INK", 2m), (stored.ExternalId, stored.Lines[0].ProductCode, stored.Lines[0].Quantity));
         Assert.Equal(id + 1, Engine.SubmitSalesTransaction(Credential, Sale(1, "POS-2")));
+        Assert.Equal(id, Engine.SubmitSalesTransaction(Credential, Sale(1, "POS-1")));
         Assert.Null(Engine.GetSalesTransaction(Credential, id + 2));
     }
 
