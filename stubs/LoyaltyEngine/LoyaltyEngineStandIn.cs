@@ -129,7 +129,7 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
     public CalcResponse CalculateSalesTransaction(Credential credential, CalcRequest calcRequest) => Run(credential, () => {
         var entry = Put(calcRequest.Transaction ?? new SalesTransaction());
         ApplyAll(entry, calcRequest.CouponCodes?.Where(code => Coupon(code) != null).ToList());
-        return new CalcResponse { Coupons = entry.Coupons, Token = entry.Transaction.Token };
+        return new CalcResponse { Coupons = entry.Coupons.ToList(), Token = entry.Transaction.Token };
     });
 
     public int SubmitSalesTransaction(Credential credential, SalesTransaction transaction) => Run(credential, () => Commit(Put(transaction)));
@@ -161,9 +161,9 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
         var applied = ByToken(transToken).Coupons;
         return store.Coupons.Where(c => !applied.Any(a => a.Code == c.Code)).ToList();
     });
-    public List<CouponSummary> GetAppliedCoupons(Credential credential, string transToken) => Run(credential, () => ByToken(transToken).Coupons);
+    public List<CouponSummary> GetAppliedCoupons(Credential credential, string transToken) => Run(credential, () => ByToken(transToken).Coupons.ToList());
     public List<CouponSummary> GetAppliedCouponsByExternalId(Credential credential, string transactionExternalId) =>
-        Run(credential, () => ByExternalId(transactionExternalId).Coupons);
+        Run(credential, () => ByExternalId(transactionExternalId).Coupons.ToList());
     public void ApplyCoupons(Credential credential, string transToken, List<string> couponCodes) => Run(credential, () => ApplyAll(ByToken(transToken), couponCodes));
     public void ApplyCouponsByExternalId(Credential credential, string transactionExternalId, List<string> couponCodes) =>
         Run(credential, () => ApplyAll(ByExternalId(transactionExternalId), couponCodes));
