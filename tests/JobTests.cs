@@ -45,6 +45,7 @@ public class JobTests : StandInTest {
         Engine.SetTransactionCustomerByExternalId(Credential, "WEB-9", 3);
         Assert.Equal("Keats", Engine.GetTransactionCustomerByExternalId(Credential, "WEB-9").LastName);
         Assert.Equal("Keats", Engine.GetCustomerByTransactionExternalId(Credential, "WEB-9").LastName);
+        Engine.CalculateSalesTransaction(Credential, new CalcRequest { Transaction = new SalesTransaction { Token = token } });
         var id = Engine.CommitTransactionToken(Credential, token).TransactionId;
         Assert.Equal("Percy", Engine.GetCustomerByTransactionId(Credential, id).FirstName);
         Assert.Equal(1, Engine.ResolveCustomer(Credential, new TransactionCustomer { Id = 1 }).Id);

@@ -61,13 +61,14 @@ public sealed class LoyaltyEngineStandIn : LoyaltyEngine {
         entries.Select(e => e.Transaction).Where(t => t.Id != 0 && t.Customer?.Id == customerId);
 
     // Stores the transaction in place of the one with the same Token or ExternalId, keeping that one's
-    // token and id where the new one has none.
+    // token, id and customer where the new one has none.
     Entry Put(SalesTransaction transaction) {
         var entry = entries.FirstOrDefault(e => transaction.Token != null && e.Transaction.Token == transaction.Token
             || transaction.ExternalId != null && e.Transaction.ExternalId == transaction.ExternalId);
         if (entry == null) entries.Add(entry = new Entry());
         transaction.Token ??= entry.Transaction?.Token ?? NewCode();
         if (transaction.Id == 0) transaction.Id = entry.Transaction?.Id ?? 0;
+        transaction.Customer ??= entry.Transaction?.Customer;
         entry.Transaction = transaction;
         return entry;
     }
