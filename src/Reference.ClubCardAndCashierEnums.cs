@@ -46,8 +46,8 @@ namespace CustomerExternalIdTool.LoyaltyEngine {
     }
 
     /// <summary>
-    /// No summary exists here unlike its siblings; Unknown is 0, so a default-initialized field
-    /// reads as Unknown, and Validated is the only state that marks the card as good.
+    /// Unknown is 0, so a default-initialized field reads as Unknown, and Validated is the only
+    /// state that marks the card as good.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(Name="CreditCardStatus", Namespace="http://schema.bloyal.com/3.5")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
